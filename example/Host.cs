@@ -64,7 +64,7 @@ public static class Host
     public static Component Find(string typeAndIndex)
     {
         string[] parts = typeAndIndex.Split('#');
-        Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+        Type type = typeof(GameController).Assembly.GetTypes().Concat(typeof(Component).Assembly.GetTypes())
             .FirstOrDefault(t => t.Name == parts[0] && typeof(Component).IsAssignableFrom(t));
         if (type == null)
         {

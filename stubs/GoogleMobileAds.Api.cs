@@ -62,7 +62,6 @@ namespace GoogleMobileAds.Api
         public void Show()
         {
             OnAdOpening?.Invoke(this, EventArgs.Empty);
-            loaded = false;
             OnAdClosed?.Invoke(this, EventArgs.Empty);
         }
 
