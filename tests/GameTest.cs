@@ -78,13 +78,13 @@ public abstract class GameTest : IDisposable
     /// Kills every active enemy with hits of sword skill 2 (summoning gun enemies first), then ends
     /// each death animation, which returns the enemy to its pool. Returns how many died.
     /// </summary>
-    protected int KillEnemies()
+    protected int KillEnemies(IEnumerable<MonoBehaviour> only = null)
     {
         foreach (Gun_Enemy_Controller gunner in Active<Gun_Enemy_Controller>())
         {
             Host.Tap(gunner, "Summon_Boss_Play_Game_2");
         }
-        List<MonoBehaviour> enemies = Active<EnemyController>().Concat<MonoBehaviour>(Active<Gun_Enemy_Controller>()).ToList();
+        List<MonoBehaviour> enemies = (only ?? Active<EnemyController>().Concat<MonoBehaviour>(Active<Gun_Enemy_Controller>())).ToList();
         foreach (MonoBehaviour enemy in enemies)
         {
             while (!(bool)enemy.GetType().GetField("isEnemy_Death").GetValue(enemy))
@@ -94,5 +94,15 @@ public abstract class GameTest : IDisposable
             Host.Tap(enemy, "End_Death_Enemy_2");
         }
         return enemies.Count;
+    }
+
+    /// <summary>Enemy attacks hit the player until the game is lost.</summary>
+    protected static void Die()
+    {
+        Player_Body_Checker body = Get<Player_Body_Checker>();
+        while (!Get<GameController>().isLost_Win)
+        {
+            Host.Touch(body, "Enemy_Attack");
+        }
     }
 }
