@@ -98,10 +98,7 @@ public class EnemyTests : GameTest
         Run("touch Bullets_Controller Player");
         Assert.False(arrow.gameObject.activeSelf);
 
-        while (!gunner.isEnemy_Death)
-        {
-            Host.Touch(gunner, "Player_Skill 2");
-        }
+        HitUntil(gunner, "Player_Skill 2", () => gunner.isEnemy_Death);
         Assert.Equal(1, Get<GameController>().monter_Killed);
         Run("tap Gun_Enemy_Controller EndAttack");
         Assert.False(gunner.gameObject.activeSelf);
@@ -129,10 +126,7 @@ public class EnemyTests : GameTest
         Assert.True(boss.transform.position.x > 0);
         Assert.True(boss.GetComponent<Animator>().GetBool("B_Run"));
 
-        while (!boss.isBoss_Death)
-        {
-            Host.Touch(boss, "Player_Skill 2");
-        }
+        HitUntil(boss, "Player_Skill 2", () => boss.isBoss_Death);
         Assert.Equal(0, game.slider_Boss_Health.value);
         Assert.Contains("takes no contact", Run("touch Boss_Controller Player_Skill 2"));
         Run("wait 5.1");

@@ -87,10 +87,7 @@ public abstract class GameTest : IDisposable
         List<MonoBehaviour> enemies = (only ?? Active<EnemyController>().Concat<MonoBehaviour>(Active<Gun_Enemy_Controller>())).ToList();
         foreach (MonoBehaviour enemy in enemies)
         {
-            while (!(bool)enemy.GetType().GetField("isEnemy_Death").GetValue(enemy))
-            {
-                Host.Touch(enemy, "Player_Skill 2");
-            }
+            HitUntil(enemy, "Player_Skill 2", () => (bool)enemy.GetType().GetField("isEnemy_Death").GetValue(enemy));
             Host.Tap(enemy, "End_Death_Enemy_2");
         }
         return enemies.Count;
@@ -99,10 +96,16 @@ public abstract class GameTest : IDisposable
     /// <summary>Enemy attacks hit the player until the game is lost.</summary>
     protected static void Die()
     {
-        Player_Body_Checker body = Get<Player_Body_Checker>();
-        while (!Get<GameController>().isLost_Win)
+        HitUntil(Get<Player_Body_Checker>(), "Enemy_Attack", () => Get<GameController>().isLost_Win);
+    }
+
+    /// <summary>Touches the target with the tag until done says so; a target that never gets there fails.</summary>
+    protected static void HitUntil(Component target, string tag, Func<bool> done)
+    {
+        for (int hits = 0; !done(); hits++)
         {
-            Host.Touch(body, "Enemy_Attack");
+            Assert.True(hits < 1000, target.gameObject.name + " outlived 1000 hits of " + tag);
+            Host.Touch(target, tag);
         }
     }
 }

@@ -71,6 +71,7 @@ public class MenuTests : GameTest
         PlayerPrefs.SetInt("LEVELS", 3);
         Run("tap UIButton Load_Level_Game", "wait 0.05");
         Assert.True(Get<LevelController>(2).thisButton.enabled);
+        Assert.Same(Get<LevelController>(2).unLockSprite, Get<LevelController>(2).GetComponent<UnityEngine.UI.Image>().sprite);
         Assert.False(Get<LevelController>(3).thisButton.enabled);
         Assert.False(Get<LevelController>(3).text_level.enabled);
 

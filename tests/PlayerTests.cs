@@ -47,7 +47,10 @@ public class PlayerTests : GameTest
         Tornado_Controller tornado = Active<Tornado_Controller>().Single();
         Assert.Equal(new Vector3(2, -3.7f, 0), tornado.transform.position);
         Assert.Equal(10, tornado.speed);
-        Run("wait 8");
+        Run("wait 7.9");
+        Run(Taps("Skill_1"));
+        Assert.Single(animator.triggers, "Skill_1");
+        Run("wait 0.2");
         Assert.Equal(1, player.skill_1_Image.fillAmount);
         Run(Taps("Skill_1"));
         Assert.Equal(2, animator.triggers.Count(t => t == "Skill_1"));
