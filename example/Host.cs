@@ -27,13 +27,13 @@ public static class Host
             {
                 case null:
                     break;
-                case "tap":
+                case "tap" when words.Length >= 3:
                     Tap(Find(words[1]), words[2], words.Skip(3).ToArray());
                     break;
-                case "touch":
-                    Touch(Find(words[1]), words[2]);
+                case "touch" when words.Length >= 3:
+                    Touch(Find(words[1]), string.Join(" ", words.Skip(2)));
                     break;
-                case "wait":
+                case "wait" when words.Length == 2:
                     Wait(float.Parse(words[1], CultureInfo.InvariantCulture));
                     break;
                 case "show":
@@ -46,13 +46,9 @@ public static class Host
                     }
                     break;
                 default:
-                    Console.WriteLine("error: unknown command '" + words[0] + "' (tap, touch, wait, show, prefs)");
+                    Console.WriteLine("error: unknown command '" + line.Trim() + "' (tap <Type>[#n] <Method> [arg], touch <Type>[#n] <tag>, wait <seconds>, show, prefs)");
                     break;
             }
-        }
-        catch (Exception e) when (e is IndexOutOfRangeException && words.Length < 3 && words[0] != "wait")
-        {
-            Console.WriteLine("error: " + words[0] + " takes <Type>[#n] and a " + (words[0] == "tap" ? "method" : "tag"));
         }
         catch (Exception e)
         {

@@ -45,18 +45,13 @@ public class EnemyTests : GameTest
         Run("wait 6.5");
         EnemyController[] enemies = Active<EnemyController>().ToArray();
 
-        Host.Touch(enemies[0], "Coin");
-        Host.Touch(enemies[0], "Player_Skill 1");
+        Run("touch EnemyController#0 Coin", "touch EnemyController#0 Player_Skill 1");
         Assert.Equal(1, Count(enemies[0], "E_Hurt"));
-        Host.Touch(enemies[0], "Player_Skill 3");
+        Run("touch EnemyController#0 Player_Skill 3", "touch EnemyController#1 Player_Skill 2", "touch EnemyController#2 Player_Skill 3");
         Assert.True(enemies[0].isEnemy_Death);
-
-        Host.Touch(enemies[1], "Player_Skill 2");
         Assert.True(enemies[1].isEnemy_Death);
-
-        Host.Touch(enemies[2], "Player_Skill 3");
         Assert.False(enemies[2].isEnemy_Death);
-        Host.Touch(enemies[2], "Player_Attack");
+        Run("touch EnemyController#2 Player_Attack");
         Assert.True(enemies[2].isEnemy_Death);
     }
 
