@@ -151,7 +151,7 @@ namespace UnityEngine
 
         static List<MonoBehaviour> Running()
         {
-            return objects.Where(o => o.activeInHierarchy && o.inScene)
+            return objects.Where(o => o.activeInHierarchy)
                 .SelectMany(o => o.GetComponents(typeof(MonoBehaviour)).Cast<MonoBehaviour>())
                 .Where(b => b.enabled && b.awoken).ToList();
         }
