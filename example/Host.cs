@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using UnityEngine;
@@ -77,10 +78,10 @@ public static class Host
 
     public static void Tap(Component target, string method, params string[] args)
     {
-        Button button = target.GetComponent<Button>();
-        if (button != null && !button.enabled)
+        Button button = Scenes.OnClick.GetValueOrDefault((target, method)) ?? target.GetComponent<Button>();
+        if (button != null && (!button.enabled || !button.gameObject.activeInHierarchy))
         {
-            Console.WriteLine(target.gameObject.name + " is locked: its button is disabled");
+            Console.WriteLine(button.gameObject.name + " is locked: its button is " + (button.enabled ? "hidden" : "disabled"));
         }
         else if (!Engine.Call(target, method, args))
         {
@@ -141,6 +142,15 @@ public static class Host
         foreach (Canvas canvas in active.SelectMany(o => o.GetComponents(typeof(Canvas))).Cast<Canvas>().Where(c => c.enabled))
         {
             Console.WriteLine("  canvas " + canvas.gameObject.name);
+        }
+        foreach (Animator animator in active.SelectMany(o => o.GetComponents(typeof(Animator))).Cast<Animator>().Where(a => a.enabled && a.triggers.Count > 0))
+        {
+            Console.WriteLine("  animator " + animator.gameObject.name + ": " + animator.triggers.Last());
+        }
+        foreach (Image image in active.SelectMany(o => o.GetComponents(typeof(Image))).Cast<Image>().Where(i => i.enabled))
+        {
+            Console.WriteLine("  image " + image.gameObject.name + ": " + (image.sprite?.name ?? "none")
+                + (image.fillAmount < 1 ? " fill " + image.fillAmount.ToString("0.##", CultureInfo.InvariantCulture) : ""));
         }
     }
 }

@@ -39,6 +39,9 @@ public static class Scenes
         ["Quest_Controller.text_Quest"] = 5, ["Quest_Controller.slider_Quest"] = 5,
     };
 
+    /// <summary>The Button each script method is pressed through, as a scene file's On Click lists record it.</summary>
+    public static readonly Dictionary<(Component, string), Button> OnClick = new Dictionary<(Component, string), Button>();
+
     static readonly Color[] enemy_Colors = { new Color(1, 0.4f, 0.4f), new Color(0.4f, 1, 0.4f), new Color(0.5f, 0.5f, 1) };
     static readonly List<GameObject> prefabs = new List<GameObject>();
 
@@ -52,6 +55,7 @@ public static class Scenes
 
     public static void Build(string scene)
     {
+        OnClick.Clear();
         Make("Main Camera", typeof(Camera)).tag = "MainCamera";
         Make("UIButton", typeof(UIButton));
         switch (scene)
@@ -89,13 +93,21 @@ public static class Scenes
                     button.enabled = false;
                 }
                 shop.save_Object.enabled = false;
+                Wire(shop, shop.increase_Skill_Button.Append(shop.saveGameButton).ToArray(), "Up_Cap", "Up_Sword", "Up_Gun", "Up_HP_Point", "SaveGame");
+                Wire(quests, quests.get_Quest_Button, "Get_Check_Monter_Kill", "Get_Check_Boss_Kill", "Get_Check_Level_Sword", "Get_Check_Level_Gun", "Get_Check_Level_Cap");
+                foreach (Button button in quests.get_Quest_Button)
+                {
+                    button.transform.SetParent(quests.quest_Panel.transform, false);
+                }
                 quests.quest_Panel.SetActive(false);
                 break;
             case "BuyBall":
                 Make("Buy_Ball_Text", typeof(Buy_Ball_Text));
                 Make("In_App_Pun", typeof(In_App_Pun));
-                Make("Show_Video_Ads", typeof(Show_Video_Ads));
+                Show_Video_Ads video = Make("Show_Video_Ads", typeof(Show_Video_Ads)).GetComponent<Show_Video_Ads>();
                 Fill();
+                Wire(video, new[] { video.freeGold_Button }, "ShowAd");
+                video.freeGold_Button.transform.SetParent(video.freeGold_Object.transform, false);
                 break;
         }
     }
@@ -137,9 +149,11 @@ public static class Scenes
             canvas.enabled = false;
         }
         control.slider_Boss_Health_Object.SetActive(false);
-        foreach (Button button in hero.skill_2_3_Button)
+        Wire(hero, hero.skill_2_3_Button, "Skill_1", "Skill_2", "Skill_3", "Gun_Skill_1", "Gun_Skill_2", "Gun_Skill_3");
+        for (int i = 0; i < 6; i++)
         {
-            button.enabled = false;
+            hero.skill_2_3_Button[i].enabled = false;
+            hero.skill_2_3_Button[i].transform.SetParent(hero.skill_Object_Button[i < 3 ? i : i + 1].transform, false);
         }
         for (int i = 4; i < 7; i++)
         {
@@ -184,6 +198,15 @@ public static class Scenes
         control.distance_Attack = 3;
         control.time_Wait_Attack = 2;
         return boss;
+    }
+
+    /// <summary>Records that a press of buttons[i] calls methods[i] on the script.</summary>
+    static void Wire(Component script, Button[] buttons, params string[] methods)
+    {
+        for (int i = 0; i < methods.Length; i++)
+        {
+            OnClick[(script, methods[i])] = buttons[i];
+        }
     }
 
     static GameObject Make(string name, params Type[] components)

@@ -34,6 +34,7 @@ public class PlayerTests : GameTest
     [Fact]
     public void The_sword_combo_skills_tornado_and_dash_play_and_cool_down()
     {
+        PlayerPrefs.SetInt("SWORD", 3);
         Play(1, 1);
         PlayerController player = Get<PlayerController>();
         Animator animator = player.GetComponent<Animator>();
@@ -70,6 +71,7 @@ public class PlayerTests : GameTest
     [Fact]
     public void A_combo_with_a_missing_press_stops_and_locks_every_action_until_it_ends()
     {
+        PlayerPrefs.SetInt("SWORD", 3);
         Play(1, 1);
         Animator animator = Get<PlayerController>().GetComponent<Animator>();
 
@@ -85,12 +87,13 @@ public class PlayerTests : GameTest
     [Fact]
     public void The_gun_shoots_bullets_it_counts_and_its_skills_spend_them()
     {
+        PlayerPrefs.SetInt("GUN", 3);
         Play(1, 1);
         PlayerController player = Get<PlayerController>();
         Run(Taps("Change_Weapone"));
         Assert.Equal("Player_Gun/Player_Gun_Controller", player.GetComponent<Animator>().runtimeAnimatorController.name);
-        Assert.Equal(100, PlayerController.current_Dame_Player);
-        Assert.Equal("45", player.bullet_Text.text);
+        Assert.Equal(230, PlayerController.current_Dame_Player);
+        Assert.Equal("55", player.bullet_Text.text);
         Assert.True(player.skill_Object_Button[4].activeSelf);
         Assert.False(player.skill_Object_Button[0].activeSelf);
 
@@ -98,12 +101,12 @@ public class PlayerTests : GameTest
         Run("wait 0.5");
         Bullets_Controller bullet = Active<Bullets_Controller>().Single();
         Assert.InRange(bullet.transform.position.x - player.gun_Effect[0].transform.position.x, 9.9f, 10.1f);
-        Assert.Equal("44", player.bullet_Text.text);
+        Assert.Equal("54", player.bullet_Text.text);
         Run("touch Bullets_Controller Enemy");
         Assert.Empty(Active<Bullets_Controller>());
 
         Run(Taps("Gun_Skill_1", "Add_Bullet_Gun_Skill_1", "EndSkill"));
-        Assert.Equal("41", player.bullet_Text.text);
+        Assert.Equal("51", player.bullet_Text.text);
         Tornado_Controller shot = Active<Tornado_Controller>().Single();
         Assert.Equal(20, shot.speed);
         Assert.Equal(player.gun_Effect[0].transform.position, shot.transform.position);
@@ -116,11 +119,12 @@ public class PlayerTests : GameTest
     [Fact]
     public void The_gun_refuses_shots_and_skills_without_enough_bullets()
     {
+        PlayerPrefs.SetInt("GUN", 3);
         Play(1, 1);
         PlayerController player = Get<PlayerController>();
         Animator animator = player.GetComponent<Animator>();
         Run(Taps("Change_Weapone"));
-        for (int i = 0; i < 43; i++)
+        for (int i = 0; i < 53; i++)
         {
             Run(Taps("Attack_Combo_Player", "Add_Bullet_On_Gun_1", "End_Gun_Attack"));
         }

@@ -28,6 +28,8 @@ public class ShopTests : GameTest
         Assert.Equal(2, PlayerPrefs.GetInt("CAP"));
         Assert.Equal(600, PlayerPrefs.GetInt("TOTALGOLD"));
         Assert.False(shop.saveGameButton.enabled);
+        Assert.Contains("increase_Skill_Button[0] is locked", Run("tap Upgrades_Shop Up_Cap"));
+        Assert.Equal("600", shop.totalGold.text);
 
         Run("tap Upgrades_Shop Up_Sword", "tap UIButton ReturnHome", "wait 0.05");
         Assert.Equal(1, PlayerPrefs.GetInt("SWORD"));
