@@ -131,26 +131,31 @@ public static class Host
             Button button = o.GetComponent<Button>();
             Console.WriteLine("  " + o.name + " at " + o.transform.position + (button != null && !button.enabled ? " (locked)" : ""));
         }
-        foreach (Text text in active.SelectMany(o => o.GetComponents(typeof(Text))).Cast<Text>())
+        foreach (Text text in Components<Text>(active))
         {
             Console.WriteLine("  text " + text.gameObject.name + ": " + text.text + (text.enabled ? "" : " (hidden)"));
         }
-        foreach (Slider slider in active.SelectMany(o => o.GetComponents(typeof(Slider))).Cast<Slider>())
+        foreach (Slider slider in Components<Slider>(active))
         {
             Console.WriteLine("  slider " + slider.gameObject.name + ": " + slider.value + "/" + slider.maxValue);
         }
-        foreach (Canvas canvas in active.SelectMany(o => o.GetComponents(typeof(Canvas))).Cast<Canvas>().Where(c => c.enabled))
+        foreach (Canvas canvas in Components<Canvas>(active).Where(c => c.enabled))
         {
             Console.WriteLine("  canvas " + canvas.gameObject.name);
         }
-        foreach (Animator animator in active.SelectMany(o => o.GetComponents(typeof(Animator))).Cast<Animator>().Where(a => a.enabled && a.triggers.Count > 0))
+        foreach (Animator animator in Components<Animator>(active).Where(a => a.enabled && a.triggers.Count > 0))
         {
             Console.WriteLine("  animator " + animator.gameObject.name + ": " + animator.triggers.Last());
         }
-        foreach (Image image in active.SelectMany(o => o.GetComponents(typeof(Image))).Cast<Image>().Where(i => i.enabled))
+        foreach (Image image in Components<Image>(active).Where(i => i.enabled))
         {
             Console.WriteLine("  image " + image.gameObject.name + ": " + (image.sprite?.name ?? "none")
                 + (image.fillAmount < 1 ? " fill " + image.fillAmount.ToString("0.##", CultureInfo.InvariantCulture) : ""));
         }
+    }
+
+    static IEnumerable<T> Components<T>(GameObject[] objects)
+    {
+        return objects.SelectMany(o => o.GetComponents(typeof(T))).Cast<T>();
     }
 }

@@ -88,12 +88,13 @@ public static class Scenes
                 Upgrades_Shop shop = Make("Upgrades_Shop", typeof(Upgrades_Shop), typeof(AudioSource)).GetComponent<Upgrades_Shop>();
                 Quest_Controller quests = Make("Quest_Controller", typeof(Quest_Controller)).GetComponent<Quest_Controller>();
                 Fill();
-                foreach (Button button in shop.increase_Skill_Button.Append(shop.saveGameButton))
+                Button[] shopButtons = shop.increase_Skill_Button.Append(shop.saveGameButton).ToArray();
+                foreach (Button button in shopButtons)
                 {
                     button.enabled = false;
                 }
                 shop.save_Object.enabled = false;
-                Wire(shop, shop.increase_Skill_Button.Append(shop.saveGameButton).ToArray(), "Up_Cap", "Up_Sword", "Up_Gun", "Up_HP_Point", "SaveGame");
+                Wire(shop, shopButtons, "Up_Cap", "Up_Sword", "Up_Gun", "Up_HP_Point", "SaveGame");
                 Wire(quests, quests.get_Quest_Button, "Get_Check_Monter_Kill", "Get_Check_Boss_Kill", "Get_Check_Level_Sword", "Get_Check_Level_Gun", "Get_Check_Level_Cap");
                 foreach (Button button in quests.get_Quest_Button)
                 {
