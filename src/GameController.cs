@@ -371,6 +371,7 @@ public partial class GameController : MonoBehaviour {
 		audi.Play();
 
 		isPick_Up_Coin=true;
+		time_PickUp_Coin=0;
 
 
 	}

@@ -58,6 +58,7 @@ public class Player_Body_Checker : MonoBehaviour {
                 audi.Play();
 
                 is_P_Hurt = true;
+                time_P_Hurt = 0;
 
             }
         }
@@ -76,6 +77,7 @@ public class Player_Body_Checker : MonoBehaviour {
                 audi.Play();
 
                 is_P_Hurt = true;
+                time_P_Hurt = 0;
 
             }
         }
@@ -94,6 +96,7 @@ public class Player_Body_Checker : MonoBehaviour {
                 audi.Play();
 
                 is_P_Hurt = true;
+                time_P_Hurt = 0;
 
             }
         }

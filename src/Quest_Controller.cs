@@ -342,7 +342,7 @@ public class Quest_Controller : MonoBehaviour
                 // The boss count is cumulative like the monster count, so one kill past a target
                 // can carry into the next tier.
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 20;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -359,7 +359,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 2;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 30;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -376,7 +376,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 3;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 40;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -393,7 +393,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 4;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 50;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -410,7 +410,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 5;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 60;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -427,7 +427,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 6;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 70;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -444,7 +444,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 7;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 80;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -461,7 +461,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 8;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 90;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -478,7 +478,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 9;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 100;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {
@@ -495,7 +495,7 @@ public class Quest_Controller : MonoBehaviour
                 boss_Kill_Need_For_Quest = 10;
                 slider_Quest[1].maxValue = boss_Kill_Need_For_Quest;
                 slider_Quest[1].value = boss_Killed;
-                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Monter";
+                text_Quest[1].text = "" + boss_Killed + "/" + boss_Kill_Need_For_Quest + " Boss";
                 reward_Coin_Text[1].text = "" + 110;
                 if (boss_Killed >= boss_Kill_Need_For_Quest)
                 {

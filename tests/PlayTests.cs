@@ -78,7 +78,7 @@ public class PlayTests : GameTest
     }
 
     [Fact]
-    public void Dead_enemies_drop_coins_that_pay_gold_once_a_frame_and_a_loss_keeps_it()
+    public void Dead_enemies_drop_coins_that_pay_gold_at_most_once_in_0_2_s_and_a_loss_keeps_it()
     {
         Play(1, 1);
         GameController game = Get<GameController>();
@@ -89,7 +89,7 @@ public class PlayTests : GameTest
 
         Run("touch Player_Body_Checker Coin", "touch Player_Body_Checker Coin");
         Assert.Equal("5", game.earnGold[0].text);
-        Run("wait 0.05", "touch Player_Body_Checker Coin");
+        Run("wait 0.2", "touch Player_Body_Checker Coin");
         Assert.Equal("10", game.earnGold[0].text);
 
         Die();
