@@ -1,9 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using System.Security.Cryptography;
-using UnityEngine.SceneManagement;
-using UnityEngine.Advertisements;
-using UnityEngine.Purchasing;
 
 public partial class GameController : MonoBehaviour {
    

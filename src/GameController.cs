@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using System;
 public partial class GameController : MonoBehaviour {
 	Show_Inter_Ads show_In_Ads;
 
