@@ -27,8 +27,8 @@ public class Boss_Controller : MonoBehaviour {
 		box_Coli2d = GetComponent<BoxCollider2D> ();
 	}
 
-	public void Add_Health_Boss(int a){
-		start_Health_Boss = a;
+	public void Add_Health_Boss(int health){
+		start_Health_Boss = health;
 		current_Health_Boss = start_Health_Boss;
 	}
 

@@ -34,16 +34,16 @@ public class EnemyController : MonoBehaviour {
 		box_Coli2d = GetComponent<BoxCollider2D> ();
 	}
 
-	public void Add_Color_Start_Game(int m){
+	public void Add_Color_Start_Game(int number_Layer){
 		Color start_Color = random_Color [Random.Range (0 , random_Color.Length)];
 		for (int x = 0; x < sprite_Render.Length; x++) {
 			sprite_Render[x].color = start_Color;
-			sprite_Render[x].sortingLayerName = "Enemy "+m;
+			sprite_Render[x].sortingLayerName = "Enemy "+number_Layer;
 		}
 	}
 
-	public void Add_Health_Enemy(int a){
-		start_Health_Enemy = a;
+	public void Add_Health_Enemy(int health){
+		start_Health_Enemy = health;
 		current_Health_Enemy = start_Health_Enemy;
 	}
 

@@ -51,11 +51,11 @@ public partial class GameController : MonoBehaviour
         }
     }
 
-    public void Set_Slider_Boss_Health(int a)
+    public void Set_Slider_Boss_Health(int health)
     {
         // Clamps the bar at zero so overkill damage, for example -500, shows as an empty bar.
-        slider_Boss_Health.value = a;
-        if (a <= 0)
+        slider_Boss_Health.value = health;
+        if (health <= 0)
         {
             slider_Boss_Health.value = 0;
         }

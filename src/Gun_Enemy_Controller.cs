@@ -59,22 +59,20 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 		bullet_Enemy_Con = arrow_Enemy_Object.GetComponent<Bullets_Controller> ();
 	}
 
-	public void Add_Color_Start_Game(int m){
-		int a = 0;
-		a = Random.Range (0 , random_Color.Length);
-		start_Color = random_Color [a];
+	public void Add_Color_Start_Game(int number_Layer){
+		start_Color = random_Color [Random.Range (0 , random_Color.Length)];
 		for (int x = 0; x < sprite_Render.Length; x++) {
 			sprite_Render[x].color = start_Color;
 		}
-		for (int ad = 0; ad < spoting_layer_Sprite_Render.Length; ad++) {
-			spoting_layer_Sprite_Render[ad].sortingLayerName = "Enemy "+m;
+		for (int x = 0; x < spoting_layer_Sprite_Render.Length; x++) {
+			spoting_layer_Sprite_Render[x].sortingLayerName = "Enemy "+number_Layer;
 		}
 
 
 	}
 
-	public void Add_Health_Enemy(int a){
-		start_Health_Enemy = a;
+	public void Add_Health_Enemy(int health){
+		start_Health_Enemy = health;
 		current_Health_Enemy = start_Health_Enemy;
 	
 	}
@@ -436,11 +434,9 @@ public class Gun_Enemy_Controller : MonoBehaviour {
 	/// summoned again.
 	/// </summary>
 	void Resets_Color_Start_Game(){
-		int j = 0;
-		j = Random.Range (0 , random_Color.Length);
-		start_Color = random_Color [j];
-		for (int a = 0; a < sprite_Render.Length; a++) {
-			sprite_Render[a].color = start_Color;
+		start_Color = random_Color [Random.Range (0 , random_Color.Length)];
+		for (int x = 0; x < sprite_Render.Length; x++) {
+			sprite_Render[x].color = start_Color;
 		}
 		for (int x = 0; x < spoting_layer_Sprite_Render.Length; x++) {
 			spoting_layer_Sprite_Render [x].enabled = false;
