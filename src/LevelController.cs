@@ -53,9 +53,9 @@ public class LevelController : MonoBehaviour {
 
         levelLoadScene.SetActive(true);
 
-        AsyncOperation ascync = SceneManager.LoadSceneAsync("Play");
+        AsyncOperation operation = SceneManager.LoadSceneAsync("Play");
 
-        while (!ascync.isDone) {
+        while (!operation.isDone) {
 
             yield return null;
 

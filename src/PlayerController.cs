@@ -45,7 +45,7 @@ public class PlayerController : MonoBehaviour {
     //skill
     public GameObject tornado_Peafabs;
     GameObject tornado_Object;
-    Tornado_Controller tornado_Spcrit;
+    Tornado_Controller tornado_Controller;
 
     public int current_Player_Health;
     int start_Health;
@@ -144,7 +144,7 @@ public class PlayerController : MonoBehaviour {
             new Vector3(100, 100, 0),
             Quaternion.identity) as GameObject;
 
-        tornado_Spcrit = tornado_Object.GetComponent<Tornado_Controller>();
+        tornado_Controller = tornado_Object.GetComponent<Tornado_Controller>();
 
         bullet_Gun_Skill_1 = Instantiate(
             bullet_Gun_Skill_1_Peafabs,
@@ -765,12 +765,12 @@ public class PlayerController : MonoBehaviour {
         if (transform.localScale.x > 0)
         {
             tornado_Object.transform.position = new Vector3(transform.position.x + 2, -3.7f, 0);
-            tornado_Spcrit.speed = 10;
+            tornado_Controller.speed = 10;
         }
         else
         {
             tornado_Object.transform.position = new Vector3(transform.position.x - 2, -3.7f, 0);
-            tornado_Spcrit.speed = -10;
+            tornado_Controller.speed = -10;
         }
 
         tornado_Object.SetActive(true);
