@@ -94,7 +94,7 @@ public partial class GameController : MonoBehaviour {
 
 	int currentLevel;
 
-	int random_Show_Ads;
+	int state_Show_Ads;
 
 
 
@@ -167,7 +167,7 @@ public partial class GameController : MonoBehaviour {
 
 		isLost_Win=false;
 
-		random_Show_Ads=0;
+		state_Show_Ads=0;
 
 
 		earnGold[0].text= string.Empty+currentGold;
@@ -318,7 +318,7 @@ public partial class GameController : MonoBehaviour {
 
 		PlayerPrefs.SetInt ("MONTER_KILLED", monter_Killed);
 
-		random_Show_Ads=2;
+		state_Show_Ads=2;
 		Add_Show_Ads();
 
 
@@ -353,7 +353,7 @@ public partial class GameController : MonoBehaviour {
 		PlayerPrefs.SetInt ("MONTER_KILLED", monter_Killed);
 		PlayerPrefs.Save();
 
-		random_Show_Ads=2;
+		state_Show_Ads=2;
 		Add_Show_Ads();
 
 	}
@@ -425,7 +425,7 @@ public partial class GameController : MonoBehaviour {
 	{
 		// Value 2 is set only by CheckLost and CheckWin, so the advert is destroyed only after one
 		// was shown.
-		if(random_Show_Ads==2)
+		if(state_Show_Ads==2)
 			show_In_Ads.DesTroy_In_Ads();
 	
 	}
