@@ -385,7 +385,7 @@ public partial class GameController : MonoBehaviour {
 			gold_Coin_Object[score_Spawn_Coin].transform.position = pos_Spawn_Coin;
 			score_Spawn_Coin++;
 			// The coins are reused in a ring, so an eleventh drop moves the oldest coin.
-			if(score_Spawn_Coin >= 10)
+			if(score_Spawn_Coin >= gold_Coin_Object.Length)
 			{
 				score_Spawn_Coin =0;
 			}

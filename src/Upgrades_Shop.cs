@@ -189,7 +189,7 @@ public class Upgrades_Shop : MonoBehaviour
     //Check người dùng có đủ tiền để mua món đồ ko
     private void Check_LockButton_TotalGold()
     {
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < need_Gold_Value.Length; i++)
         {
             // Example: 500 gold with a 700 cap price locks button 0.
             if (totalGold_Value < need_Gold_Value[i])
@@ -202,7 +202,7 @@ public class Upgrades_Shop : MonoBehaviour
 
     private void Check_UnLockButton_TotalGold()
     {
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < need_Gold_Value.Length; i++)
         {
             if (totalGold_Value >= need_Gold_Value[i])
             {
